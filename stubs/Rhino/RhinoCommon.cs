@@ -50,9 +50,7 @@ namespace Rhino.Commands
     [AttributeUsage(AttributeTargets.Class)]
     public class CommandStyleAttribute : Attribute
     {
-        public CommandStyleAttribute(Style style) => Style = style;
-
-        public Style Style { get; }
+        public CommandStyleAttribute(Style style) { }
     }
 
     public abstract class Command
