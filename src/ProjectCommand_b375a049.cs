@@ -1,8 +1,6 @@
 using Rhino;
 using Rhino.Commands;
-using RhinoCodePlatform.Rhino3D.Projects.Plugin;
 using System;
-using System.Runtime.CompilerServices;
 
 #pragma warning disable CS8618, CS8625
 
